@@ -9,30 +9,51 @@ namespace PhCondDo.Tests
 {
     public sealed class Ui : IDisposable
     {
+        /// <summary>One UI thread for all tests, as the program has: Mono's synchronization
+        /// context posts to the first UI thread that made one.</summary>
+        private static readonly Control Host = StartHost();
         public MainFrm Frm;
-        private readonly Thread thread;
 
-        public Ui()
+        private static Control StartHost()
         {
+            Control host = null;
             var ready = new ManualResetEventSlim();
-            thread = new Thread(() =>
+            var thread = new Thread(() =>
             {
-                Frm = new MainFrm();
-                MonoSerial.DataReceivedPump.Start(Frm.serialPort);
-                Frm.Shown += (s, e) => ready.Set();
-                Application.Run(Frm);
+                host = new Control();
+                host.CreateControl();
+                ready.Set();
+                Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            Assert(ready.Wait(20000), "main window did not open");
+            ready.Wait();
+            return host;
+        }
+
+        public Ui()
+        {
+            Host.Invoke((Action)(() =>
+            {
+                Frm = new MainFrm();
+                MonoSerial.DataReceivedPump.Start(Frm.serialPort);
+                Frm.Show();
+            }));
         }
 
         public T Do<T>(Func<T> f) => (T)Frm.Invoke(f);
         public void Do(Action a) => Frm.Invoke(a);
 
-        /// <summary>Clicks without waiting, for handlers that open a modal box.</summary>
-        public void Click(Button button) => Frm.BeginInvoke((Action)button.PerformClick);
+        /// <summary>Selects the button's tab and clicks it without waiting, for handlers that open
+        /// a modal box.</summary>
+        public void Click(Button button) => Frm.BeginInvoke((Action)(() =>
+        {
+            Control page = button;
+            while (!(page is TabPage) && page != null) page = page.Parent;
+            if (page != null) Frm.mainTab.SelectedTab = (TabPage)page;
+            button.PerformClick();
+        }));
 
         /// <summary>Waits for an open form other than the main window.</summary>
         public Form WaitForm(int ms = 5000)
@@ -71,6 +92,13 @@ namespace PhCondDo.Tests
             return cond();
         }
 
+        /// <summary>Waits until actual (read on the UI thread) equals expected, then asserts it.</summary>
+        public void WaitFor<T>(T expected, Func<T> actual, int ms = 5000)
+        {
+            WaitUntil(() => Equals(Do(actual), expected), ms);
+            Xunit.Assert.Equal(expected, Do(actual));
+        }
+
         private static void Assert(bool ok, string what)
         {
             if (!ok) throw new Exception(what);
@@ -78,8 +106,7 @@ namespace PhCondDo.Tests
 
         public void Dispose()
         {
-            try { Frm.Invoke((Action)Frm.Close); } catch (Exception) { }
-            thread.Join(5000);
+            Host.Invoke((Action)(() => { if (!Frm.IsDisposed) Frm.Close(); }));
         }
     }
 }
