@@ -53,7 +53,8 @@ namespace CCWin.SkinControl
 
     public class SkinButton : Button
     {
-        public Color BaseColor { get; set; }
+        /// <summary>The button's face colour.</summary>
+        public Color BaseColor { get { return BackColor; } set { BackColor = value; } }
         public Color BorderColor { get; set; }
         public ControlState ControlState { get; set; }
         public Image DownBack { get; set; }

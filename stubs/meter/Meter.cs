@@ -34,6 +34,8 @@ namespace Meter
     class Meter
     {
         const byte DeviceId = 1;
+        static readonly string[] CondModes = { "COND", "RES", "TDS", "SAL" };
+        static readonly string[] Units = { "mS/cm", "μS/cm", "pH", "mV", "mg/L", "MΩ", "KΩ", "Ω", "KΩ*cm", "MΩ*cm", "g/L", "ppt" };
 
         PhState ph = new PhState();
         CondState cond = new CondState();
@@ -144,7 +146,28 @@ namespace Meter
                 case 6: ph = new PhState(); break;
                 case 16: cond = new CondState(); break;
                 case 23: dO = new DoState(); break;
+                case 24: Save(0, Fixed(phVal, ph.resolution), Fixed(mvVal, (model & 8) != 0 ? 1 : 0), phTmp); break;
+                case 25:
+                    float condVal;
+                    int unit, condRes;
+                    CondReading(out condVal, out unit, out condRes);
+                    Save(1, Fixed(condVal, condRes) + Units[unit], CondModes[cond.mode], condTmp);
+                    break;
+                case 26: Save(2, Fixed(doVal, dO.resolution), Fixed(doSat, 1), doTmp); break;
             }
+        }
+
+        static string Fixed(float value, int decimals)
+        {
+            return value.ToString("f" + decimals);
+        }
+
+        /// <summary>Stores the reading of the last upload as a record: number, two values,
+        /// temperature, date and time.</summary>
+        void Save(int channel, string val1, string val2, float tmp)
+        {
+            List<string[]> list = records[channel];
+            list.Add(new[] { (list.Count + 1).ToString(), val1, val2, Fixed(tmp, 1) + "℃", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
         }
 
         void Send(byte[] payload)

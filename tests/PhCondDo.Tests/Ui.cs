@@ -55,22 +55,19 @@ namespace PhCondDo.Tests
             button.PerformClick();
         }));
 
-        /// <summary>Waits for an open form other than the main window.</summary>
-        public Form WaitForm(int ms = 5000)
+        /// <summary>Waits for an open form whose type has the given name.</summary>
+        public Form WaitForm(string typeName, int ms = 5000)
         {
-            for (int i = 0; i < ms / 50; i++)
-            {
-                Form f = Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != Frm && x.Visible));
-                if (f != null) return f;
-                Thread.Sleep(50);
-            }
-            return null;
+            Form form = null;
+            WaitUntil(() => (form = Do(() => Application.OpenForms.Cast<Form>()
+                .LastOrDefault(x => x.GetType().Name == typeName && x.Visible))) != null, ms);
+            return form;
         }
 
         /// <summary>Closes the message box that is open now and returns its text.</summary>
         public string CloseBox(DialogResult answer = DialogResult.OK)
         {
-            Form box = WaitForm();
+            Form box = WaitForm("MessageBoxForm");
             Assert(box != null, "no message box");
             return Do(() =>
             {
