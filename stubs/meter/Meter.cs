@@ -154,6 +154,13 @@ namespace Meter
                     Save(1, Fixed(condVal, condRes) + Units[unit], CondModes[cond.mode], condTmp);
                     break;
                 case 26: Save(2, Fixed(doVal, dO.resolution), Fixed(doSat, 1), doTmp); break;
+                case 27:
+                case 28:
+                case 29:
+                    busy = true;
+                    string[][] list = records[cmd - 27].ToArray();
+                    new Thread(() => SendRecords(list)).Start();
+                    break;
             }
         }
 
@@ -168,6 +175,27 @@ namespace Meter
         {
             List<string[]> list = records[channel];
             list.Add(new[] { (list.Count + 1).ToString(), val1, val2, Fixed(tmp, 1) + "℃", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+        }
+
+        /// <summary>Uploads each record as its own frame (cmd 2: zero-terminated gb2312 fields at
+        /// offsets 1, 5, 19, 31, 40), then the display frame (cmd 3). The program parses one frame
+        /// per receive, so the frames are spaced apart, and live uploads pause meanwhile.</summary>
+        void SendRecords(string[][] list)
+        {
+            Encoding gb2312 = Encoding.GetEncoding("gb2312");
+            int[] offsets = { 1, 5, 19, 31, 40 };
+            foreach (string[] record in list)
+            {
+                byte[] p = new byte[64];
+                p[0] = (byte)(0x20 | model);
+                for (int i = 0; i < offsets.Length; i++)
+                    gb2312.GetBytes(record[i]).CopyTo(p, offsets[i]);
+                Thread.Sleep(150);
+                Send(p);
+            }
+            Thread.Sleep(150);
+            Send(new byte[] { (byte)(0x30 | model) });
+            busy = false;
         }
 
         void Send(byte[] payload)

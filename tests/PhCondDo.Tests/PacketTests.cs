@@ -38,6 +38,23 @@ namespace PhCondDo.Tests
         }
 
         [Fact]
+        public void RecordFieldsAtTheirOffsetsAndUnterminatedFieldIsEmpty()
+        {
+            byte[] p = RecordTests.Record("12", "1.413mS/cm", "COND", "25.0℃", "2026-12-14 10:00:00");
+            var packet = new PcPacket();
+            packet.parsePacket(p);
+            Assert.Equal(PcPacket.PC_UPLOAD_RECORD_CMD, packet.cmd);
+            var r = packet.record;
+            Assert.Equal(new[] { "12", "1.413mS/cm", "COND", "25.0℃", "2026-12-14 10:00:00" }, new[] { r.no, r.val1, r.val2, r.tmp, r.date });
+
+            byte[] cut = new byte[44];
+            Array.Copy(p, cut, 44);
+            packet.parsePacket(cut);
+            Assert.Equal("COND", packet.record.val2);
+            Assert.Equal("", packet.record.date);
+        }
+
+        [Fact]
         public void GetPacketKeepsPartialFrameAndFindsFrameAfterNoise()
         {
             using (var meter = new MeterSide())

@@ -55,12 +55,12 @@ namespace PhCondDo.Tests
             button.PerformClick();
         }));
 
-        /// <summary>Waits for an open form whose type has the given name.</summary>
-        public Form WaitForm(string typeName, int ms = 5000)
+        /// <summary>Waits for an open form whose type or title has the given name.</summary>
+        public Form WaitForm(string name, int ms = 5000)
         {
             Form form = null;
             WaitUntil(() => (form = Do(() => Application.OpenForms.Cast<Form>()
-                .LastOrDefault(x => x.GetType().Name == typeName && x.Visible))) != null, ms);
+                .LastOrDefault(x => (x.GetType().Name == name || x.Text == name) && x.Visible))) != null, ms);
             return form;
         }
 
