@@ -82,8 +82,7 @@ namespace PhCondDo.Tests
                 Assert.Equal(Properties.Resources.red_point.Size, ui.Do(() => frm.condStableImg.BackgroundImage.Size));
                 Assert.Equal(Properties.Resources.atc.Size, ui.Do(() => frm.phAtcImg.BackgroundImage.Size));
                 Assert.Equal(Properties.Resources.mtc.Size, ui.Do(() => frm.doAtcImg.BackgroundImage.Size));
-                double last = ui.Do(() => frm.phChart.Series[0].Points[MainFrm.ChartMaxPoints - 1].YValues[0]);
-                Assert.Equal(7.01, last, 3);
+                Assert.Equal(7.01, ui.Do(() => frm.phChart.Series[0].Points[MainFrm.ChartMaxPoints - 1].YValues[0]), 3);
                 Assert.Equal(1413, ui.Do(() => frm.condChart.Series[0].Points[MainFrm.ChartMaxPoints - 1].YValues[0]), 3);
                 Assert.Equal(8.26, ui.Do(() => frm.doChart.Series[0].Points[MainFrm.ChartMaxPoints - 1].YValues[0]), 3);
 

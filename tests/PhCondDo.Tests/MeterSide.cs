@@ -10,13 +10,14 @@ namespace PhCondDo.Tests
 {
     public sealed class MeterSide : IDisposable
     {
+        private readonly string dir;
         private readonly Process socat;
         private readonly FileStream input, output;
         private readonly BlockingCollection<byte> received = new BlockingCollection<byte>();
 
         public MeterSide()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "phconddo-" + Guid.NewGuid().ToString("N"));
+            dir = Path.Combine(Path.GetTempPath(), "phconddo-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.CurrentDirectory = dir;
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=COM1 pty,raw,echo=0,link=meter")
@@ -99,6 +100,7 @@ namespace PhCondDo.Tests
             if (!socat.HasExited) KillSocat();
             input.Dispose();
             output.Dispose();
+            Directory.Delete(dir, true);
         }
     }
 }

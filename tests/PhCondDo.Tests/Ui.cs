@@ -1,5 +1,5 @@
-// Test helper: runs MainFrm on a UI thread of its own, as Program does, and closes the modal
-// boxes it opens.
+// Test helper: runs MainFrm on the one UI thread the tests share, starts the serial pump as Program
+// does, and closes the modal boxes it opens.
 using System;
 using System.Linq;
 using System.Threading;
