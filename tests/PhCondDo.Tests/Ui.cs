@@ -68,7 +68,7 @@ namespace PhCondDo.Tests
         public string CloseBox(DialogResult answer = DialogResult.OK)
         {
             Form box = WaitForm("MessageBoxForm");
-            Assert(box != null, "no message box");
+            Xunit.Assert.NotNull(box);
             return Do(() =>
             {
                 string text = (string)box.GetType().GetField("msgbox_text",
@@ -94,11 +94,6 @@ namespace PhCondDo.Tests
         {
             WaitUntil(() => Equals(Do(actual), expected), ms);
             Xunit.Assert.Equal(expected, Do(actual));
-        }
-
-        private static void Assert(bool ok, string what)
-        {
-            if (!ok) throw new Exception(what);
         }
 
         public void Dispose()
