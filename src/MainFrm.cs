@@ -346,25 +346,18 @@ namespace PhCondDo
 
         /// <summary>
         /// Runs on the serial port's worker thread, not the UI thread, so it must not touch
-        /// controls. Only pcPacket.cmd travels with the post. The handler reads everything else,
-        /// such as record, from the shared pcPacket when it finally runs on the UI thread.
+        /// controls or the shared pcPacket. Each packet travels with its own post, every frame
+        /// buffered is posted, and the handler decodes it into pcPacket on the UI thread.
         /// </summary>
         private void serialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            byte[] packet = serialHelper.getPacket();
-            if (packet != null)
+            byte[] packet;
+            while ((packet = serialHelper.getPacket()) != null)
             {
-                pcPacket.parsePacket(packet);
-                // A model of 0 marks a packet that failed parsing, for example a checksum error or
-                // a lost byte. Nothing is posted for it.
-                if (pcPacket.model == 0)//如果异常(如校验错误、丢包等）
-                {
-                    return;
-                }
                 //发送和接收信号是在两个独立的线程里，而Posting to the GUI thread 是在子线程中做的，
                 //If an action attempts to access the GUI in other than the GUI thread,
                 //it could cause the GUI to behave unexpectedly.
-                synContext.Post(new SendOrPostCallback(msgHandler), pcPacket.cmd);//由子线程到主线程
+                synContext.Post(new SendOrPostCallback(msgHandler), packet);//由子线程到主线程
             }
         }
 
@@ -374,10 +367,16 @@ namespace PhCondDo
         /// <param name="msg"></param>
         private void msgHandler(object msg)
         {
-            // The cmd value arrives boxed as object, hence the conversion. 1 is live upload data,
-            // 2 adds one stored record and 3 shows the collected records. Any other value is
-            // ignored.
-            int msg_int = Convert.ToInt32(msg);
+            pcPacket.parsePacket((byte[])msg);
+            // A model of 0 marks a packet that failed parsing, for example a checksum error or
+            // a lost byte. Nothing is done for it.
+            if (pcPacket.model == 0)//如果异常(如校验错误、丢包等）
+            {
+                return;
+            }
+            // 1 is live upload data, 2 adds one stored record and 3 shows the collected records.
+            // Any other value is ignored.
+            int msg_int = pcPacket.cmd;
             if (msg_int == 1)
             {
                 mainFrmBll.updateUIFromUploadData();

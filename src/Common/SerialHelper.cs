@@ -158,13 +158,19 @@ namespace PhCondDo.Common
             try
             {
                 BytesToRead = serial.BytesToRead;//获取字节数
-                // If the new bytes would overflow the buffer, everything already buffered is
-                // dropped and filling restarts at 0.
-                if (serialBuffPos + BytesToRead > SerialBuffLen)//解决串口读取数据可能溢出问题
+                // A buffer that the last call left full holds no frame: it is dropped and filling
+                // restarts at 0. Only what fits is read; the rest waits in the port for the next call.
+                if (serialBuffPos == SerialBuffLen)//解决串口读取数据可能溢出问题
                 {
                     serialBuffPos = 0;
+                    Array.Clear(serialBuff, 0, SerialBuffLen);
                 }
-                serialBuffPos +=serial.Read(serialBuff, serialBuffPos, BytesToRead);
+                // A call that only drains buffered frames has nothing to read, and Mono's Read
+                // waits for a byte even when asked for none.
+                if (BytesToRead > 0)
+                {
+                    serialBuffPos += serial.Read(serialBuff, serialBuffPos, Math.Min(BytesToRead, SerialBuffLen - serialBuffPos));
+                }
 
 
                 /*防止有不完整的数据*/
@@ -178,10 +184,12 @@ namespace PhCondDo.Common
                         {
                             byte[] newPacket = new byte[serialBuff[i + 1]];//获取数据长度
                             Array.Copy(serialBuff, i + 2, newPacket, 0, serialBuff[i + 1]);
-                            // The whole buffer is discarded after one packet, including any bytes
-                            // that followed it.
-                            serialBuffPos = 0;//清除缓存
-                            Array.Clear(serialBuff, 0, SerialBuffLen);
+                            // The frame and what came before it leave the buffer; the bytes after it
+                            // move to the front for the next call.
+                            int frameEnd = i + serialBuff[i + 1] + 3;
+                            serialBuffPos -= frameEnd;//清除缓存
+                            Array.Copy(serialBuff, frameEnd, serialBuff, 0, serialBuffPos);
+                            Array.Clear(serialBuff, serialBuffPos, SerialBuffLen - serialBuffPos);
                             return newPacket;
                         }
                     }

@@ -178,8 +178,8 @@ namespace Meter
         }
 
         /// <summary>Uploads each record as its own frame (cmd 2: zero-terminated gb2312 fields at
-        /// offsets 1, 5, 19, 31, 40), then the display frame (cmd 3). The program parses one frame
-        /// per receive, so the frames are spaced apart, and live uploads pause meanwhile.</summary>
+        /// offsets 1, 5, 19, 31, 40), then the display frame (cmd 3), back to back; live uploads
+        /// pause meanwhile.</summary>
         void SendRecords(string[][] list)
         {
             Encoding gb2312 = Encoding.GetEncoding("gb2312");
@@ -190,10 +190,8 @@ namespace Meter
                 p[0] = (byte)(0x20 | model);
                 for (int i = 0; i < offsets.Length; i++)
                     gb2312.GetBytes(record[i]).CopyTo(p, offsets[i]);
-                Thread.Sleep(150);
                 Send(p);
             }
-            Thread.Sleep(150);
             Send(new byte[] { (byte)(0x30 | model) });
             busy = false;
         }

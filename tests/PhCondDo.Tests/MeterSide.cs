@@ -2,6 +2,7 @@
 // that the program's scan finds COM1; the test plays the meter on the other end.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -59,14 +60,18 @@ namespace PhCondDo.Tests
             output.Flush();
         }
 
-        public void SendFrame(byte[] payload)
+        /// <summary>Frames each payload and sends them all in one write.</summary>
+        public void SendFrame(params byte[][] payloads)
         {
-            byte[] frame = new byte[payload.Length + 3];
-            frame[0] = 0x15;
-            frame[1] = (byte)payload.Length;
-            payload.CopyTo(frame, 2);
-            frame[frame.Length - 1] = 0x16;
-            Write(frame);
+            var frames = new List<byte>();
+            foreach (byte[] payload in payloads)
+            {
+                frames.Add(0x15);
+                frames.Add((byte)payload.Length);
+                frames.AddRange(payload);
+                frames.Add(0x16);
+            }
+            Write(frames.ToArray());
         }
 
         /// <summary>Answers the handshake that connBtn starts, with device id 1.</summary>

@@ -68,6 +68,13 @@ namespace PhCondDo.Tests
                 meter.Write(0xBB, 0x16);
                 Assert.True(Ui.WaitUntil(() => port.BytesToRead == 2));
                 Assert.Equal(new byte[] { 0xAA, 0xBB }, helper.getPacket());
+
+                // More pending than the buffer holds: what fits is read now, the rest next time.
+                meter.Write(new byte[600]);
+                meter.Write(0x15, 0x01, 0xCC, 0x16);
+                Assert.True(Ui.WaitUntil(() => port.BytesToRead == 604));
+                Assert.Null(helper.getPacket());
+                Assert.Equal(new byte[] { 0xCC }, helper.getPacket());
             }
         }
     }

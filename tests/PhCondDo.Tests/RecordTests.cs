@@ -28,13 +28,8 @@ namespace PhCondDo.Tests
         private static void UploadRecords(MeterSide meter, int lookCmd)
         {
             Assert.Equal(lookCmd, meter.ReadFrame()[0]);
-            foreach (var record in new[] { Record("1", "7.01", "-1", "25.0℃", "2026-12-14 10:00:00"),
-                                           Record("2", "4.00", "177", "24.9℃", "2026-12-14 10:01:00") })
-            {
-                meter.SendFrame(record);
-                Thread.Sleep(150);
-            }
-            meter.SendFrame(new byte[] { 0x37 });
+            meter.SendFrame(Record("1", "7.01", "-1", "25.0℃", "2026-12-14 10:00:00"),
+                            Record("2", "4.00", "177", "24.9℃", "2026-12-14 10:01:00"), new byte[] { 0x37 });
         }
 
         [Fact]
@@ -46,9 +41,11 @@ namespace PhCondDo.Tests
                 ConnectionTests.Connect(ui, meter);
                 ui.Click(ui.Frm.phQueryBtn);
                 var recordFrm = (RecordFrm)ui.WaitForm("RecordFrm");
+                ui.Frm.BeginInvoke((Action)(() => Thread.Sleep(500)));   // busy while all frames arrive
                 UploadRecords(meter, 27);
                 DataGridView grid = recordFrm.skinDataGridView1;
                 ui.WaitFor(2, () => grid.Rows.Count);
+                Assert.Equal("1", ui.Do(() => grid.Rows[0].Cells[0].Value));
                 Assert.Equal(new[] { "No", "PH", "MV", "Tmp", "Date" }, ui.Do(() => grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray()));
                 Assert.Equal(new object[] { "2", "4.00", "177", "24.9℃", "2026-12-14 10:01:00" },
                     ui.Do(() => grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray()));
