@@ -550,6 +550,7 @@ namespace PhCondDo
                 // and do not follow the cmd numbers.
                 ParamsSetFrm paramsSetFrm = new ParamsSetFrm();
                 paramsSetFrm.showSettingDialog(this, paramsSetType);
+                paramsSetFrm.Dispose();
 
             }
         }

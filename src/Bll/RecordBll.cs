@@ -53,8 +53,8 @@ namespace PhCondDo.Bll
         /// </summary>
         public void dispRecord()
         {
-            // Clearing the flag here lets the next query send a fresh request. If dispRecord is
-            // never reached, later calls open the window without asking the meter again.
+            // Clearing the flag here, or when the window closes, lets the next query send a fresh
+            // request.
             isUploading = false;
             // recordFrm is null once its dialog has closed, so results that arrive late are
             // ignored.
@@ -140,8 +140,11 @@ namespace PhCondDo.Bll
             // ShowDialog blocks here until the user closes the window; dispRecord fills it in the
             // meantime.
             recordFrm.ShowDialog();
-            // Once the window is closed, dispRecord stops acting on further results.
+            // Once the window is closed, dispRecord stops acting on further results, and a meter
+            // that never answered does not hold back the next request.
+            recordFrm.Dispose();
             recordFrm = null;
+            isUploading = false;
         }
         //将update解析出来的记录先存储到recordData链表中，然后将链表输出到指定excel文件
         public void exportToFile()

@@ -40,6 +40,11 @@ namespace PhCondDo.Tests
             {
                 ConnectionTests.Connect(ui, meter);
                 ui.Click(ui.Frm.phQueryBtn);
+                Assert.Equal(27, meter.ReadFrame()[0]);   // not answered: the window is closed
+                Form unanswered = ui.WaitForm("RecordFrm");
+                ui.Do(() => unanswered.Close());
+
+                ui.Click(ui.Frm.phQueryBtn);
                 var recordFrm = (RecordFrm)ui.WaitForm("RecordFrm");
                 ui.Frm.BeginInvoke((Action)(() => Thread.Sleep(500)));   // busy while all frames arrive
                 UploadRecords(meter, 27);
