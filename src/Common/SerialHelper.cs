@@ -106,13 +106,15 @@ namespace PhCondDo.Common
                     // ReadByte waits up to the port's ReadTimeout. A timeout throws, and the catch
                     // moves on to the next port.
                     int device = serial.ReadByte();//读取到设备类型
-                    // Only device ids 1 to MaxDevice (20) are accepted as a meter answer.
+                    // Only device ids 1 to MaxDevice (20) are accepted as a meter answer. Any other
+                    // answer closes the port, so that the next one can be tried.
                     if (device > 0 && device <=MaxDevice)
                     {
                         currentDevice = device;
                         goodPortName = serial.PortName;
                         return true;
                     }
+                    serial.Close();
                 }
                 catch (Exception)
                 {

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -20,7 +21,13 @@ namespace PhCondDo.Tests
             using (var meter = new MeterSide())
             using (var ui = new Ui())
             {
-                Connect(ui, meter);
+                // COM0, scanned first, is the same line; its answer is no device id.
+                Process.Start("ln", "-s COM1 COM0").WaitForExit();
+                ui.Click(ui.Frm.connBtn);
+                Assert.Equal(new byte[] { 0x22 }, meter.ReadFrame());
+                meter.Write(21);
+                meter.AnswerHandshake();
+                Assert.Equal("Connect success!", ui.CloseBox());
                 Assert.Equal("Connected", ui.Do(() => ui.Frm.stateLabel.Text));
                 Assert.Equal(1, ui.Frm.serialHelper.currentDevice);
                 Assert.Equal("COM1", ui.Frm.serialHelper.goodPortName);
