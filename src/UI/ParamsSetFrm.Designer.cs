@@ -192,7 +192,7 @@ namespace PhCondDo.UI
                     val = Convert.ToSingle(inputTextBox.Text);
                     if (setNum == PH_TMP_NUM || setNum == COND_TMP_NUM || setNum == DO_TMP_NUM)
                     {
-                        if (val < 0f || val > 99.9) { succeed = false; }
+                        if (val < 0f || val > 99.9f) { succeed = false; }
                     }
                     else if (setNum == DO_SAL_NUM)
                     {
@@ -214,7 +214,7 @@ namespace PhCondDo.UI
                     }
                     else if (setNum == COND_TDS_COE_NUM)
                     {
-                        if (val < 0.1 || val > 1.2) { succeed = false; }
+                        if (val < 0.1 || val > 1.2f) { succeed = false; }
                     }
                 }
                 catch
