@@ -157,7 +157,7 @@ namespace PhCondDo.Bll
             int cellHeight = 20;
             int cellFontSize = 14;
 
-            // The column count comes from the grid. Record.getFiled returns "" for any index past
+            // The column count comes from the grid. Record.getField returns "" for any index past
             // 4.
             int columnNum = recordFrm.skinDataGridView1.Columns.Count;
             int rowNum = recordData.Count;
@@ -219,7 +219,7 @@ namespace PhCondDo.Bll
                 cells.SetRowHeight(r + 2, titleRow2Height);
                 for (int c = 0; c < columnNum; c++)
                 {
-                    cells[r + 2, c].PutValue(rd.getFiled(c));
+                    cells[r + 2, c].PutValue(rd.getField(c));
                     cells[r + 2, c].SetStyle(normalStyle);
                 }
             }

@@ -12,7 +12,7 @@ namespace PhCondDo.Model
         /// The index follows the export column order: no, val1, val2, tmp, date. Any other index
         /// returns "".
         /// </summary>
-        public string getFiled(int index)
+        public string getField(int index)
         {
             if (index == 0)
                 return no;
