@@ -103,7 +103,7 @@ namespace PhCondDo
             this.doSalBtn = new CCWin.SkinControl.SkinButton();
             this.doTmpSrcBtn = new CCWin.SkinControl.SkinButton();
             this.doPressureBtn = new CCWin.SkinControl.SkinButton();
-            this.doResbtn = new CCWin.SkinControl.SkinButton();
+            this.doResBtn = new CCWin.SkinControl.SkinButton();
             this.doTmpBtn = new CCWin.SkinControl.SkinButton();
             this.doResetBtn = new CCWin.SkinControl.SkinButton();
             this.doRecordClrBtn = new CCWin.SkinControl.SkinButton();
@@ -846,7 +846,7 @@ namespace PhCondDo
             this.skinGroupBox11.Controls.Add(this.doSalBtn);
             this.skinGroupBox11.Controls.Add(this.doTmpSrcBtn);
             this.skinGroupBox11.Controls.Add(this.doPressureBtn);
-            this.skinGroupBox11.Controls.Add(this.doResbtn);
+            this.skinGroupBox11.Controls.Add(this.doResBtn);
             this.skinGroupBox11.Controls.Add(this.doTmpBtn);
             this.skinGroupBox11.Controls.Add(this.doResetBtn);
             this.skinGroupBox11.Controls.Add(this.doRecordClrBtn);
@@ -879,13 +879,13 @@ namespace PhCondDo
             this.doPressureBtn.Text = "Pressure";
             this.doPressureBtn.Click += new System.EventHandler(this.paramsSetBtn_Click);
             // 
-            // doResbtn
+            // doResBtn
             // 
-            this.doResbtn.Location = new System.Drawing.Point(370, 30);
-            this.doResbtn.Name = "doResbtn";
-            this.doResbtn.Size = new System.Drawing.Size(110, 34);
-            this.doResbtn.Text = "Res";
-            this.doResbtn.Click += new System.EventHandler(this.paramsSetBtn_Click);
+            this.doResBtn.Location = new System.Drawing.Point(370, 30);
+            this.doResBtn.Name = "doResBtn";
+            this.doResBtn.Size = new System.Drawing.Size(110, 34);
+            this.doResBtn.Text = "Res";
+            this.doResBtn.Click += new System.EventHandler(this.paramsSetBtn_Click);
             // 
             // doTmpBtn
             // 
@@ -1092,7 +1092,7 @@ namespace PhCondDo
             this.Controls.Add(this.panel1);
             this.Name = "MainFrm";
             this.Text = "PhCondDo";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainFrm_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainFrm_FormClosing);
             this.ResumeLayout(false);
 

@@ -138,7 +138,7 @@ namespace PhCondDo
         public SkinButton doSalBtn;
         public SkinButton doTmpBtn;
         public SkinButton doResetBtn;
-        public SkinButton doResbtn;
+        public SkinButton doResBtn;
         public SkinButton doPressureBtn;
         public SkinButton doTmpSrcBtn;
         public SkinButton doRecordClrBtn;
@@ -172,7 +172,7 @@ namespace PhCondDo
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainFrm_Load(object sender, EventArgs e)
         {
             // Called directly so the clock label is filled at startup instead of after the first
             // timer interval. It also runs the unplug check once.
@@ -509,7 +509,7 @@ namespace PhCondDo
             {
                 paramsSetType = 19;
             }
-            else if (sender == doResbtn)
+            else if (sender == doResBtn)
             {
                 paramsSetType = 20;
             }

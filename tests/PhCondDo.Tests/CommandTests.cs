@@ -51,14 +51,14 @@ namespace PhCondDo.Tests
                 meter.SendFrame(MeterSide.Upload(7, 1 << 6, 7f));   // DO resolution 1 (0.1)
                 ui.WaitFor(1, () => ui.Frm.pcPacket.doResolution);
 
-                ParamsSetFrm dialog = OpenDialog(ui, ui.Frm.doResbtn);
+                ParamsSetFrm dialog = OpenDialog(ui, ui.Frm.doResBtn);
                 Assert.Equal("Res", ui.Do(() => dialog.Text));
                 Assert.True(ui.Do(() => Find<RadioButton>(ui, dialog, "radioBtn1").Checked));
                 ui.Click(dialog.cancelBtn);
                 ui.WaitFor(false, () => dialog.Visible);
                 Assert.Null(meter.ReadFrame(300));
 
-                dialog = OpenDialog(ui, ui.Frm.doResbtn);
+                dialog = OpenDialog(ui, ui.Frm.doResBtn);
                 ui.Do(() => Find<RadioButton>(ui, dialog, "radioBtn2").Checked = true);
                 ui.Click(dialog.okBtn);
                 Assert.Equal(Command(21, 2), meter.ReadFrame());
