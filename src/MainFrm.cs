@@ -370,22 +370,21 @@ namespace PhCondDo
             pcPacket.parsePacket((byte[])msg);
             // A model of 0 marks a packet that failed parsing, for example a checksum error or
             // a lost byte. Nothing is done for it.
-            if (pcPacket.model == 0)//如果异常(如校验错误、丢包等）
+            if (pcPacket.model == PcPacket.PC_NONE_MODEL)//如果异常(如校验错误、丢包等）
             {
                 return;
             }
             // 1 is live upload data, 2 adds one stored record and 3 shows the collected records.
             // Any other value is ignored.
-            int msg_int = pcPacket.cmd;
-            if (msg_int == 1)
+            if (pcPacket.cmd == PcPacket.PC_UPLOAD_DATA_CMD)
             {
                 mainFrmBll.updateUIFromUploadData();
             }
-            else if (msg_int == 2)
+            else if (pcPacket.cmd == PcPacket.PC_UPLOAD_RECORD_CMD)
             {
                 recordBll.addRecord(pcPacket.record);
             }
-            else if (msg_int == 3)
+            else if (pcPacket.cmd == PcPacket.PC_DISPLAY_RECORD_CMD)
             {
                 recordBll.dispRecord();
             }
@@ -431,95 +430,95 @@ namespace PhCondDo
             DevicePacket packet = new DevicePacket(0, 0f);
             if (sender == phNh3Btn)
             {
-                paramsSetType = 0;
+                paramsSetType = ParamsSetFrm.PH_NH3_NUM;
             }
             else if (sender == phRecordClrBtn)
             {
-                packet.cmd = 1;
+                packet.cmd = DevicePacket.PH_RECORDS_CLR_SET_CMD;
             }
             else if (sender == phTmpSrcBtn)
             {
-                paramsSetType = 2;
+                paramsSetType = ParamsSetFrm.PH_TMP_SRC_NUM;
             }
             else if (sender == phStdBtn)
             {
-                paramsSetType = 3;
+                paramsSetType = ParamsSetFrm.PH_STD_TYPE_NUM;
             }
             else if (sender == phResBtn)
             {
-                paramsSetType = 4;
+                paramsSetType = ParamsSetFrm.PH_RESOLUTION_NUM;
             }
             else if (sender == phTmpBtn)
             {
-                paramsSetType = 5;
+                paramsSetType = ParamsSetFrm.PH_TMP_NUM;
             }
             else if (sender == phResetBtn)
             {
-                packet.cmd = 6;
+                packet.cmd = DevicePacket.PH_RESET_SET_CMD;
             }
             else if (sender == condRefTmpBtn)
             { 
-                paramsSetType = 7;
+                paramsSetType = ParamsSetFrm.COND_REF_TMP_NUM;
             }
             else if (sender == condRecordClrBtn)
             {
-                packet.cmd = 9;
+                packet.cmd = DevicePacket.COND_RECORDS_CLR_SET_CMD;
             }
             else if (sender == condTmpSrcBtn)
             {
-                paramsSetType = 9;
+                paramsSetType = ParamsSetFrm.COND_TMP_SRC_NUM;
             }
             else if (sender == condStdBtn)
             {
-                paramsSetType =10;
+                paramsSetType = ParamsSetFrm.COND_STD_TYPE_NUM;
             }
             else if (sender == condTmpCoeBtn)
             {
-                 paramsSetType = 11;
+                 paramsSetType = ParamsSetFrm.COND_TMP_COE_NUM;
             }
             else if (sender == condTmpBtn)
             {
-                paramsSetType = 12;
+                paramsSetType = ParamsSetFrm.COND_TMP_NUM;
             }
             else if (sender == condKBtn)
             {
-                paramsSetType = 13;
+                paramsSetType = ParamsSetFrm.COND_K_NUM;
             }
             else if (sender == condTdsCoeBtn)
             {
-                paramsSetType =14;
+                paramsSetType = ParamsSetFrm.COND_TDS_COE_NUM;
             }
             else if (sender == condResetBtn)
             {
-                packet.cmd = 16;
+                packet.cmd = DevicePacket.COND_RESET_SET_CMD;
             }
             else if (sender == doSalBtn)
             {
-                paramsSetType = 16;
+                paramsSetType = ParamsSetFrm.DO_SAL_NUM;
             }
             else if (sender == doRecordClrBtn)
             {
-                packet.cmd = 18;
+                packet.cmd = DevicePacket.DO_RECORDS_CLR_SET_CMD;
             }
             else if (sender == doTmpSrcBtn)
             {
-                paramsSetType = 18;
+                paramsSetType = ParamsSetFrm.DO_TMP_SRC_NUM;
             }
             else if (sender == doPressureBtn)
             {
-                paramsSetType = 19;
+                paramsSetType = ParamsSetFrm.DO_PRESSURE_NUM;
             }
             else if (sender == doResBtn)
             {
-                paramsSetType = 20;
+                paramsSetType = ParamsSetFrm.DO_RESOLUTION_NUM;
             }
             else if (sender == doTmpBtn)
             {
-                paramsSetType = 21;
+                paramsSetType = ParamsSetFrm.DO_TMP_NUM;
             }
             else if (sender == doResetBtn)
             {
-                packet.cmd = 23;
+                packet.cmd = DevicePacket.DO_RESET_SET_CMD;
             }
 
             // A nonzero cmd is what separates direct commands (clear records 1/9/18, reset
@@ -530,7 +529,7 @@ namespace PhCondDo
                 string tips = null;
                 // Only the three reset codes get the reset prompt; every other nonzero cmd is
                 // treated as a clear-records request. Pressing Cancel sends nothing.
-                if (packet.cmd == 6 || packet.cmd == 16 || packet.cmd == 23)
+                if (packet.cmd == DevicePacket.PH_RESET_SET_CMD || packet.cmd == DevicePacket.COND_RESET_SET_CMD || packet.cmd == DevicePacket.DO_RESET_SET_CMD)
                 {
                     tips = "Are you sure to reset?";
                 }
@@ -564,17 +563,17 @@ namespace PhCondDo
             int stableState = 0;
             if (sender == phSaveBtn)
             {
-                packet.cmd = 24;
+                packet.cmd = DevicePacket.PH_SAVE_RECORD_CMD;
                 stableState = pcPacket.isPhStable;
             }
             else if (sender == condSaveBtn)
             {
-                packet.cmd = 25;
+                packet.cmd = DevicePacket.COND_SAVE_RECORD_CMD;
                 stableState = pcPacket.isCondStable;
             }
             else if (sender == doSaveBtn)
             {
-                packet.cmd = 26;
+                packet.cmd = DevicePacket.DO_SAVE_RECORD_CMD;
                 stableState = pcPacket.isDoStable;
             }
 
@@ -607,15 +606,15 @@ namespace PhCondDo
             int type = 0;
             if (sender == phQueryBtn)
             {
-                type = 0;
+                type = RecordBll.PH_RECORD;
             }
             else if (sender == condQueryBtn)
             {
-                type = 1;
+                type = RecordBll.COND_RECORD;
             }
             else if (sender == doQueryBtn)
             {
-                type = 2;
+                type = RecordBll.DO_RECORD;
             }
             recordBll.queryOrExportRecords(type, true);
 
@@ -626,15 +625,15 @@ namespace PhCondDo
             int type = 0;
             if (sender == phExportBtn)
             {
-                type = 0;
+                type = RecordBll.PH_RECORD;
             }
             else if (sender == condExportBtn)
             {
-                type = 1;
+                type = RecordBll.COND_RECORD;
             }
             else if (sender == doExportBtn)
             {
-                type = 2;
+                type = RecordBll.DO_RECORD;
             }
             recordBll.queryOrExportRecords(type, false);
 

@@ -71,28 +71,28 @@ namespace PhCondDo.UI
             switch (setNum)
             {
                 case PH_NH3_NUM:
-                    devicePacket.cmd = 0;
+                    devicePacket.cmd = Model.DevicePacket.PH_NH3_SET_CMD;
                     setRadioChecked(packet.phH2oType);
                     radioBtn1.Text = "NONE"; radioBtn2.Text = "PURE H2O"; radioBtn3.Text = "NH3 H2O";
                     break;
                 case PH_TMP_SRC_NUM:
-                    devicePacket.cmd = 2;
+                    devicePacket.cmd = Model.DevicePacket.PH_TMP_SRC_SET_CMD;
                     setRadioChecked(packet.phTmpSrc);
                     radioBtn1.Text = "AUTO"; radioBtn2.Text = "MANUAL"; radioBtn3.Visible = false;
                     break;
                 case PH_STD_TYPE_NUM:
-                    devicePacket.cmd = 3;
+                    devicePacket.cmd = Model.DevicePacket.PH_STD_TYPE_SET_CMD;
                     setRadioChecked(packet.phStdType);
                     radioBtn1.Text = "CH"; radioBtn2.Text = "NIST"; radioBtn3.Text = "USA";
                     break;
                 case PH_RESOLUTION_NUM:
-                    devicePacket.cmd = 4;
+                    devicePacket.cmd = Model.DevicePacket.PH_RESOLUTION_SET_CMD;
                     if (packet.isHph) { setRadioChecked(packet.phResolution - 2); radioBtn1.Text = "0.01"; radioBtn2.Text = "0.001"; }
                     else { setRadioChecked(packet.phResolution - 1); radioBtn1.Text = "0.1"; radioBtn2.Text = "0.01"; }
                     radioBtn3.Visible = false;
                     break;
                 case PH_TMP_NUM:
-                    devicePacket.cmd = 5;
+                    devicePacket.cmd = Model.DevicePacket.PH_TMP_SET_CMD;
                     tipLabel.Text = "Range:0.0-99.9℃";
                     inputTextBox.Text = packet.phMtcTmp;
                     inputTextBox.MaxLength = 4;
@@ -100,7 +100,7 @@ namespace PhCondDo.UI
                     tipLabel.Visible = inputTextBox.Visible = true;
                     break;
                 case COND_REF_TMP_NUM:
-                    devicePacket.cmd = 8;
+                    devicePacket.cmd = Model.DevicePacket.COND_REF_TMP_SET_CMD;
                     int j = 2;
                     if (packet.condRefTmp == DO_TMP_SRC_NUM) { j = 0; }
                     else if (packet.condRefTmp == DO_RESOLUTION_NUM) { j = 1; }
@@ -108,12 +108,12 @@ namespace PhCondDo.UI
                     radioBtn1.Text = "18 ℃"; radioBtn2.Text = "20 ℃"; radioBtn3.Text = "25 ℃";
                     break;
                 case COND_TMP_SRC_NUM:
-                    devicePacket.cmd = 10;
+                    devicePacket.cmd = Model.DevicePacket.COND_TMP_SRC_SET_CMD;
                     setRadioChecked(packet.condTmpSrc);
                     radioBtn1.Text = "AUTO"; radioBtn2.Text = "MANUAL"; radioBtn3.Visible = false;
                     break;
                 case COND_STD_TYPE_NUM:
-                    devicePacket.cmd = 11;
+                    devicePacket.cmd = Model.DevicePacket.COND_STD_TYPE_SET_CMD;
                     setRadioChecked(packet.condStdType);
                     radioBtn1.Text = "CH"; radioBtn2.Text = "USA"; radioBtn3.Visible = false;
                     break;
@@ -121,29 +121,29 @@ namespace PhCondDo.UI
                 case COND_TMP_NUM:
                 case COND_K_NUM:
                 case COND_TDS_COE_NUM:
-                    if (setNum == COND_TMP_COE_NUM) { devicePacket.cmd = 12; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.condTmpCoe; tipLabel.Text = "Range:0.00-9.99%"; }
-                    else if (setNum == COND_TMP_NUM) { devicePacket.cmd = 13; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.condMtcTmp; tipLabel.Text = "Range:0.0-99.9℃"; }
-                    else if (setNum == COND_K_NUM) { devicePacket.cmd = 14; inputTextBox.MaxLength = 6; inputTextBox.Text = packet.condK; tipLabel.Text = "Range:0.000-50.000"; }
-                    else if (setNum == COND_TDS_COE_NUM) { devicePacket.cmd = 15; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.condTdsCoe; tipLabel.Text = "Range:0.10-1.20"; }
+                    if (setNum == COND_TMP_COE_NUM) { devicePacket.cmd = Model.DevicePacket.COND_TMP_COE_SET_CMD; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.condTmpCoe; tipLabel.Text = "Range:0.00-9.99%"; }
+                    else if (setNum == COND_TMP_NUM) { devicePacket.cmd = Model.DevicePacket.COND_TMP_SET_CMD; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.condMtcTmp; tipLabel.Text = "Range:0.0-99.9℃"; }
+                    else if (setNum == COND_K_NUM) { devicePacket.cmd = Model.DevicePacket.COND_K_SET_CMD; inputTextBox.MaxLength = 6; inputTextBox.Text = packet.condK; tipLabel.Text = "Range:0.000-50.000"; }
+                    else if (setNum == COND_TDS_COE_NUM) { devicePacket.cmd = Model.DevicePacket.COND_TDS_COE_CMD; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.condTdsCoe; tipLabel.Text = "Range:0.10-1.20"; }
                     radioBtn1.Visible = radioBtn2.Visible = radioBtn3.Visible = false;
                     tipLabel.Visible = inputTextBox.Visible = true;
                     break;
                 case DO_SAL_NUM:
                 case DO_PRESSURE_NUM:
                 case DO_TMP_NUM:
-                    if (setNum == DO_SAL_NUM) { devicePacket.cmd = 17; inputTextBox.MaxLength = 2; inputTextBox.Text = packet.doSal; tipLabel.Text = "Range:0-45ppt"; }
-                    else if (setNum == DO_PRESSURE_NUM) { devicePacket.cmd = 20; inputTextBox.MaxLength = 5; inputTextBox.Text = packet.doPressure; tipLabel.Text = "Range:0.0-199.9kPa"; }
-                    else if (setNum == DO_TMP_NUM) { devicePacket.cmd = 22; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.doMtcTmp; tipLabel.Text = "Range:0.0-99.9℃"; }
+                    if (setNum == DO_SAL_NUM) { devicePacket.cmd = Model.DevicePacket.DO_SAL_SET_CMD; inputTextBox.MaxLength = 2; inputTextBox.Text = packet.doSal; tipLabel.Text = "Range:0-45ppt"; }
+                    else if (setNum == DO_PRESSURE_NUM) { devicePacket.cmd = Model.DevicePacket.DO_PRESSURE_SET_CMD; inputTextBox.MaxLength = 5; inputTextBox.Text = packet.doPressure; tipLabel.Text = "Range:0.0-199.9kPa"; }
+                    else if (setNum == DO_TMP_NUM) { devicePacket.cmd = Model.DevicePacket.DO_TMP_SET_CMD; inputTextBox.MaxLength = 4; inputTextBox.Text = packet.doMtcTmp; tipLabel.Text = "Range:0.0-99.9℃"; }
                     radioBtn1.Visible = radioBtn2.Visible = radioBtn3.Visible = false;
                     tipLabel.Visible = inputTextBox.Visible = true;
                     break;
                 case DO_TMP_SRC_NUM:
-                    devicePacket.cmd = 19;
+                    devicePacket.cmd = Model.DevicePacket.DO_TMP_SRC_SET_CMD;
                     setRadioChecked(packet.doTmpSrc);
                     radioBtn1.Text = "AUTO"; radioBtn2.Text = "MANUAL"; radioBtn3.Visible = false;
                     break;
                 case DO_RESOLUTION_NUM:
-                    devicePacket.cmd = 21;
+                    devicePacket.cmd = Model.DevicePacket.DO_RESOLUTION_SET_CMD;
                     setRadioChecked(packet.doResolution - 1);
                     radioBtn1.Text = "0.1"; radioBtn2.Text = "0.01"; radioBtn3.Visible = false;
                     break;
