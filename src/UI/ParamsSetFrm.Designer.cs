@@ -102,8 +102,8 @@ namespace PhCondDo.UI
                 case COND_REF_TMP_NUM:
                     devicePacket.cmd = Model.DevicePacket.COND_REF_TMP_SET_CMD;
                     int j = 2;
-                    if (packet.condRefTmp == DO_TMP_SRC_NUM) { j = 0; }
-                    else if (packet.condRefTmp == DO_RESOLUTION_NUM) { j = 1; }
+                    if (packet.condRefTmp == 18) { j = 0; }
+                    else if (packet.condRefTmp == 20) { j = 1; }
                     setRadioChecked(j);
                     radioBtn1.Text = "18 ℃"; radioBtn2.Text = "20 ℃"; radioBtn3.Text = "25 ℃";
                     break;
