@@ -15,8 +15,8 @@ namespace PhCondDo.Common
 
         private const int SerialBuffLen = 512;
         
-        public const int TouchThrerParamsDevice = 1;
-        public const int CustomThrerParamsDevice = 2;
+        public const int TouchThreeParamsDevice = 1;
+        public const int CustomThreeParamsDevice = 2;
         public const int PadDevice = 3;
 
         public int currentDevice;//当前连接的设备
@@ -156,10 +156,10 @@ namespace PhCondDo.Common
         /// <returns></returns>
         public byte[] getPacket()
         {
-            int BytesToRead = 0;
+            int bytesToRead = 0;
             try
             {
-                BytesToRead = serial.BytesToRead;//获取字节数
+                bytesToRead = serial.BytesToRead;//获取字节数
                 // A buffer that the last call left full holds no frame: it is dropped and filling
                 // restarts at 0. Only what fits is read; the rest waits in the port for the next call.
                 if (serialBuffPos == SerialBuffLen)//解决串口读取数据可能溢出问题
@@ -169,9 +169,9 @@ namespace PhCondDo.Common
                 }
                 // A call that only drains buffered frames has nothing to read, and Mono's Read
                 // waits for a byte even when asked for none.
-                if (BytesToRead > 0)
+                if (bytesToRead > 0)
                 {
-                    serialBuffPos += serial.Read(serialBuff, serialBuffPos, Math.Min(BytesToRead, SerialBuffLen - serialBuffPos));
+                    serialBuffPos += serial.Read(serialBuff, serialBuffPos, Math.Min(bytesToRead, SerialBuffLen - serialBuffPos));
                 }
 
 

@@ -222,7 +222,7 @@ namespace PhCondDo.Model
         /// 是否温度补偿，参考温度解析
         /// </summary>
         /// <param name="data"></param>
-        private void SeventiethByteParse(int data)
+        private void seventiethByteParse(int data)
         {
             isPhAtc = data & 1;
             isCondAtc = (data >> 1) & 1;
@@ -265,8 +265,7 @@ namespace PhCondDo.Model
             else
             {
                 // mV gets 1 decimal in HPH mode and 0 otherwise.
-                int i = isHph ? 1 : 0;
-                mvVal = FloatConvUtil.getFloatStrWithResolution(val, i);
+                mvVal = FloatConvUtil.getFloatStrWithResolution(val, isHph ? 1 : 0);
             }
 
             //ph温度解析
@@ -350,7 +349,7 @@ namespace PhCondDo.Model
             doSal = (packet[68] & 0xFF) + "";
 
             //补偿解析
-            SeventiethByteParse(packet[69]);
+            seventiethByteParse(packet[69]);
 
         }
 
