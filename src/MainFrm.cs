@@ -188,14 +188,14 @@ namespace PhCondDo
         /// </summary>
         private void chartInit()
         {
-            ChartArea myChartArea = phChart.ChartAreas[0];
-            myChartArea.AxisX.Interval = 1;
+            ChartArea phChartArea = phChart.ChartAreas[0];
+            phChartArea.AxisX.Interval = 1;
             // The pH axis spans -2 to 18 in steps of 2, giving 11 gridlines. Crossing equals
             // Minimum so the X axis sits at the bottom edge.
-            myChartArea.AxisY.Minimum = -2;
-            myChartArea.AxisY.Maximum = 18;
-            myChartArea.AxisY.Crossing = -2;
-            myChartArea.AxisY.Interval = 2;
+            phChartArea.AxisY.Minimum = -2;
+            phChartArea.AxisY.Maximum = 18;
+            phChartArea.AxisY.Crossing = -2;
+            phChartArea.AxisY.Interval = 2;
             for (int i = 1; i <= ChartMaxPoints; i++)
             {
                 // The placeholder value 7 puts the empty pH trace mid-scale. The other charts
@@ -203,25 +203,25 @@ namespace PhCondDo
                 phChart.Series[0].Points.AddXY("00:00", 7);
             }
 
-            ChartArea myChartArea1 = condChart.ChartAreas[0];
-            myChartArea1.AxisX.Interval = 1;
-            myChartArea1.AxisY.Minimum = 0;
+            ChartArea condChartArea = condChart.ChartAreas[0];
+            condChartArea.AxisX.Interval = 1;
+            condChartArea.AxisY.Minimum = 0;
             // Conductivity spans 0 to 20000 in steps of 2000, giving 11 gridlines.
-            myChartArea1.AxisY.Maximum = 20000;
-            myChartArea1.AxisY.Crossing = 0;
-            myChartArea1.AxisY.Interval = 2000;
+            condChartArea.AxisY.Maximum = 20000;
+            condChartArea.AxisY.Crossing = 0;
+            condChartArea.AxisY.Interval = 2000;
             for (int i = 1; i <= ChartMaxPoints; i++)
             {
                 condChart.Series[0].Points.AddXY("00:00", 0);
             }
 
-            ChartArea myChartArea2 = doChart.ChartAreas[0];
-            myChartArea2.AxisX.Interval = 1;
-            myChartArea2.AxisY.Minimum = 0;
+            ChartArea doChartArea = doChart.ChartAreas[0];
+            doChartArea.AxisX.Interval = 1;
+            doChartArea.AxisY.Minimum = 0;
             // DO spans 0 to 20 in steps of 2.
-            myChartArea2.AxisY.Maximum = 20;
-            myChartArea2.AxisY.Crossing = 0;
-            myChartArea2.AxisY.Interval = 2;
+            doChartArea.AxisY.Maximum = 20;
+            doChartArea.AxisY.Crossing = 0;
+            doChartArea.AxisY.Interval = 2;
             for (int i = 1; i <= ChartMaxPoints; i++)
             {
                 doChart.Series[0].Points.AddXY("00:00", 0);

@@ -183,12 +183,12 @@ namespace PhCondDo.Bll
             Cells cells = sheet1.Cells;
 
             //设置标题单元格格式  
-            Style style11 = wb.Styles[wb.Styles.Add()];
-            style11.HorizontalAlignment = TextAlignmentType.Center;
-            style11.Font.Name = "Calibri";
-            style11.Font.IsBold = true;
+            Style titleStyle = wb.Styles[wb.Styles.Add()];
+            titleStyle.HorizontalAlignment = TextAlignmentType.Center;
+            titleStyle.Font.Name = "Calibri";
+            titleStyle.Font.IsBold = true;
             // The title font size reuses cellHeight, i.e. 20.
-            style11.Font.Size = cellHeight;
+            titleStyle.Font.Size = cellHeight;
 
             //设置单元格格式  
             Style normalStyle = wb.Styles[wb.Styles.Add()];
@@ -197,18 +197,18 @@ namespace PhCondDo.Bll
             normalStyle.Font.Size = cellFontSize;
 
             //创建行  
-            Range nRange1 = cells.CreateRange(0, 0, 1, columnNum);
-            nRange1.Merge();
+            Range titleRange = cells.CreateRange(0, 0, 1, columnNum);
+            titleRange.Merge();
             cells["A1"].PutValue(tableName);
-            cells["A1"].SetStyle(style11);
+            cells["A1"].SetStyle(titleStyle);
             cells.SetRowHeight(0, titleRow1Height);
 
             // The header row uses cellFontSize + 3, i.e. 17 with the value above.
-            style11.Font.Size = cellFontSize + 3;
+            titleStyle.Font.Size = cellFontSize + 3;
             for (int i = 0; i < columnNum; i++)
             {
                 cells[1, i].PutValue(recordFrm.skinDataGridView1.Columns[i].HeaderText);
-                cells[1, i].SetStyle(style11);
+                cells[1, i].SetStyle(titleStyle);
                 cells.SetColumnWidth(i, cellWidth);
             }
             cells.SetRowHeight(1, titleRow2Height);
