@@ -43,6 +43,7 @@ namespace PhCondDo.Tests
                 Assert.Equal(27, meter.ReadFrame()[0]);   // not answered: the window is closed
                 Form unanswered = ui.WaitForm("RecordFrm");
                 ui.Do(() => unanswered.Close());
+                Assert.True(Ui.WaitUntil(() => ui.Do(() => unanswered.IsDisposed)));   // its ShowDialog has returned
 
                 ui.Click(ui.Frm.phQueryBtn);
                 var recordFrm = (RecordFrm)ui.WaitForm("RecordFrm");
